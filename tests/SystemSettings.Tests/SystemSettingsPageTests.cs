@@ -98,7 +98,9 @@ public class SystemSettingsPageTests : IClassFixture<Site>
     public void UploadedLogoIsSavedAndTheNewestShows()
     {
         ClearLogos();
-        string html = site.Post(site.Get(), new Dictionary<string, string>(), Upload("first.png", Png));
+        string page = site.Get();
+        Assert.Contains("<form method=\"post\" action=\"default.aspx\" enctype=\"multipart/form-data\"", page);
+        string html = site.Post(page, new Dictionary<string, string>(), Upload("first.png", Png));
         Assert.EndsWith("images/logos/first.png", Logo(html));
         Assert.Equal(Png, File.ReadAllBytes(Path.Combine(Site.Logos, "first.png")));
 
