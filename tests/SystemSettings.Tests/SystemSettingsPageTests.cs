@@ -90,8 +90,7 @@ public class SystemSettingsPageTests : IClassFixture<Site>
 
         refresh["SyslogDateFormat"] = "";
         html = site.Post(html, refresh);
-        Assert.True(Math.Abs((DateTime.Parse(DateExample(html)) - DateTime.Now).TotalMinutes) < 2, DateExample(html));
-        Assert.Contains(DateTime.Now.ToString().Substring(0, 6), DateExample(html));
+        Assert.True(Math.Abs((DateTime.ParseExact(DateExample(html), "G", null) - DateTime.Now).TotalMinutes) < 2, DateExample(html));
     }
 
     [Fact]
