@@ -31,13 +31,13 @@ public class Site : IDisposable
         server = Process.Start(start);
         BaseUrl = "http://127.0.0.1:" + port;
         PageUrl = BaseUrl + "/admin/passwordresetportal/systemsettings/default.aspx";
-        for (int i = 0; ; i++)
+        for (int i = 0; i < 180; i++)
         {
-            try { if (Http.GetAsync(PageUrl).Result.IsSuccessStatusCode) break; }
-            catch (AggregateException) when (i < 180) { }
-            if (i >= 180) throw new TimeoutException("the site did not answer at " + PageUrl);
+            try { if (Http.GetAsync(PageUrl).Result.IsSuccessStatusCode) return; }
+            catch (AggregateException) { }
             Thread.Sleep(1000);
         }
+        throw new TimeoutException("the site did not answer at " + PageUrl);
     }
 
     public string Get() => Http.GetStringAsync(PageUrl).Result;
