@@ -91,6 +91,9 @@ public class SystemSettingsPageTests : IClassFixture<Site>
         refresh["SyslogDateFormat"] = "";
         html = site.Post(html, refresh);
         Assert.True(Math.Abs((DateTime.ParseExact(DateExample(html), "G", null) - DateTime.Now).TotalMinutes) < 2, DateExample(html));
+
+        refresh["SyslogDateFormat"] = "Q";
+        Assert.Equal("Input string was not in a correct format.", DateExample(site.Post(html, refresh)));
     }
 
     [Fact]

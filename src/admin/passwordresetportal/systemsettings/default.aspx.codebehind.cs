@@ -44,7 +44,8 @@ public class admin_passwordresetportal_systemsettings_default : Page
     protected void Page_Load(object sender, EventArgs e)
     {
         RestoreLogoButton.Click += RestoreLogoButton_Click;
-        SysLogDateExample.Text = DateTime.Now.ToString(SyslogDateFormat.Text);
+        try { SysLogDateExample.Text = DateTime.Now.ToString(SyslogDateFormat.Text); }
+        catch (FormatException ex) { SysLogDateExample.Text = ex.Message; }
     }
 
     // After the upload is saved (on Load) and the restore button's Click, the newest uploaded logo, else the default one.
