@@ -4,7 +4,7 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public admin_passwordresetportal_systemsettings_default_aspx() {
-        ((global::admin_passwordresetportal_systemsettings_default)(this)).AppRelativeVirtualPath = "~/admin/PasswordResetPortal/SystemSettings/default.aspx";
+        this.AppRelativeVirtualPath = "~/admin/PasswordResetPortal/SystemSettings/default.aspx";
     }
     
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -71,10 +71,7 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "CSSFile";
         __ctrl.Skin = "Metro";
-        global::Telerik.Web.UI.RadComboBox __ctrl1;
-        __ctrl1 = __ctrl;
-        global::System.Web.UI.WebControls.Unit __ctrl2 = new global::System.Web.UI.WebControls.Unit(250, global::System.Web.UI.WebControls.UnitType.Pixel);
-        __ctrl1.Width = __ctrl2;
+        __ctrl.Width = new global::System.Web.UI.WebControls.Unit(250, global::System.Web.UI.WebControls.UnitType.Pixel);
         this.__BuildControl__control148(__ctrl.Items);
         global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
         __ctrl200 = this;
@@ -344,29 +341,17 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ID = "VerificationPolicyError";
         __ctrl.Skin = "Metro";
         __ctrl.EnableResize = false;
-        global::Telerik.Web.UI.RadEditor __ctrl1;
-        __ctrl1 = __ctrl;
-        global::System.Web.UI.WebControls.Unit __ctrl2 = new global::System.Web.UI.WebControls.Unit(880, global::System.Web.UI.WebControls.UnitType.Pixel);
-        __ctrl1.Width = __ctrl2;
+        __ctrl.Width = new global::System.Web.UI.WebControls.Unit(880, global::System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.NewLineBr = true;
-        global::Telerik.Web.UI.RadEditor __ctrl4;
-        __ctrl4 = __ctrl;
-        global::System.Web.UI.WebControls.Unit __ctrl5 = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
-        __ctrl4.Height = __ctrl5;
+        __ctrl.Height = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.ToolsFile = "~/App_Data/RadEditorToolbarBasic.xml";
         __ctrl.ToolbarMode = global::Telerik.Web.UI.EditorToolbarMode.Default;
-        __ctrl.StripFormattingOnPaste = ((global::Telerik.Web.UI.EditorStripFormattingOptions)(System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditorStripFormattingOptions), 512)));
-        global::Telerik.Web.UI.EditModes editModes;
-        editModes = ((global::Telerik.Web.UI.EditModes)(System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditModes), 5)));
-        __ctrl.EditModes = editModes;
-        global::Telerik.Web.UI.EditorFilters editorFilters;
-        editorFilters = ((global::Telerik.Web.UI.EditorFilters)(System.Enum.ToObject(typeof(global::Telerik.Web.UI.EditorFilters), 98947)));
-        __ctrl.ContentFilters = editorFilters;
+        __ctrl.StripFormattingOnPaste = global::Telerik.Web.UI.EditorStripFormattingOptions.AllExceptNewLines;
+        __ctrl.EditModes = global::Telerik.Web.UI.EditModes.Design | global::Telerik.Web.UI.EditModes.Preview;
+        __ctrl.ContentFilters = global::Telerik.Web.UI.EditorFilters.DefaultFilters;
         ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "padding: 0px; margin: 0px;");
         this.__BuildControl__control186(__ctrl.Tools);
-        global::Telerik.Web.UI.EditorCssFileCollection __ctrl6;
-        __ctrl6 = __ctrl.CssFiles;
-        this.__BuildControl__control188(__ctrl6);
+        this.__BuildControl__control188(__ctrl.CssFiles);
         global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
         __ctrl200 = this;
         object[] __ctrl201 = new object[5];
@@ -457,9 +442,7 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "SendReminderEmailDays";
         __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
-        global::System.Web.UI.WebControls.ListItemCollection __ctrl1;
-        __ctrl1 = __ctrl.Items;
-        this.__BuildControl__control209(__ctrl1);
+        this.__BuildControl__control209(__ctrl.Items);
         global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
         __ctrl200 = this;
         object[] __ctrl201 = new object[5];
@@ -563,15 +546,9 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "EmailReminderHour";
         __ctrl.Skin = "Metro";
-        global::Telerik.Web.UI.RadComboBox __ctrl1;
-        __ctrl1 = __ctrl;
-        global::System.Web.UI.WebControls.Unit __ctrl2 = new global::System.Web.UI.WebControls.Unit(280, global::System.Web.UI.WebControls.UnitType.Pixel);
-        __ctrl1.DropDownWidth = __ctrl2;
+        __ctrl.DropDownWidth = new global::System.Web.UI.WebControls.Unit(280, global::System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.DropDownCssClass = "multipleRowsColumns";
-        global::Telerik.Web.UI.RadComboBox __ctrl3;
-        __ctrl3 = __ctrl;
-        __ctrl2 = new global::System.Web.UI.WebControls.Unit(45, global::System.Web.UI.WebControls.UnitType.Pixel);
-        __ctrl3.Width = __ctrl2;
+        __ctrl.Width = new global::System.Web.UI.WebControls.Unit(45, global::System.Web.UI.WebControls.UnitType.Pixel);
         this.__BuildControl__control216(__ctrl.Items);
         global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
         __ctrl200 = this;
