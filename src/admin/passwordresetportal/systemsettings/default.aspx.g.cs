@@ -28,15 +28,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
 </head>
 <body>
     ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 111;
         __ctrl201[3] = 154;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -51,15 +49,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                             Please select the CSS file which styles the Password Reset Portal, and preview how the portal looks with it.
                             <br /><br />
                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 27639;
         __ctrl201[3] = 422;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -73,15 +69,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.Skin = "Metro";
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(250, global::System.Web.UI.WebControls.UnitType.Pixel);
         this.__BuildControl__control148(__ctrl.Items);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 28011;
         __ctrl201[3] = 1040;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -182,15 +176,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         global::System.Web.UI.LiteralControl __ctrl;
         __ctrl = new global::System.Web.UI.LiteralControl(@"&nbsp;&nbsp;
                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29051;
         __ctrl201[3] = 42;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -206,15 +198,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl1 = this.__BuildControl__control158();
         global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
         __parser.AddParsedSubObject(__ctrl1);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29097;
         __ctrl201[3] = 150;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -222,15 +212,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
     private global::System.Web.UI.LiteralControl __BuildControl__control158() {
         global::System.Web.UI.LiteralControl __ctrl;
         __ctrl = new global::System.Web.UI.LiteralControl(@"Preview Mobile");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29175;
         __ctrl201[3] = 14;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -239,15 +227,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         global::System.Web.UI.LiteralControl __ctrl;
         __ctrl = new global::System.Web.UI.LiteralControl(@"&nbsp;|&nbsp;
                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29247;
         __ctrl201[3] = 43;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -263,15 +249,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl1 = this.__BuildControl__control160();
         global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
         __parser.AddParsedSubObject(__ctrl1);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29294;
         __ctrl201[3] = 152;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -279,15 +263,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
     private global::System.Web.UI.LiteralControl __BuildControl__control160() {
         global::System.Web.UI.LiteralControl __ctrl;
         __ctrl = new global::System.Web.UI.LiteralControl(@"Preview Desktop");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 29373;
         __ctrl201[3] = 15;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -320,15 +302,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __parser.AddParsedSubObject(__ctrl6);
         __ctrl7 = this.__BuildControl__control190();
         __parser.AddParsedSubObject(__ctrl7);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 33758;
         __ctrl201[3] = 4879;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -352,15 +332,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "padding: 0px; margin: 0px;");
         this.__BuildControl__control186(__ctrl.Tools);
         this.__BuildControl__control188(__ctrl.CssFiles);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 37680;
         __ctrl201[3] = 871;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -372,15 +350,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                         <br />
                     </div>
                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 38551;
         __ctrl201[3] = 115;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -392,15 +368,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
 
                 <!-- Beginning of PasswordExpiryReminderPage Tab -->
                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 42543;
         __ctrl201[3] = 148;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -422,15 +396,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                         </td>
                                         <td style=""height: 25px; vertical-align: top;"">
                                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 42746;
         __ctrl201[3] = 1021;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -443,15 +415,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ID = "SendReminderEmailDays";
         __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
         this.__BuildControl__control209(__ctrl.Items);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 43664;
         __ctrl201[3] = 520;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -526,15 +496,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                         </td>
                                         <td style=""height: 25px; vertical-align: top;"">
                                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 44184;
         __ctrl201[3] = 497;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -550,15 +518,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.DropDownCssClass = "multipleRowsColumns";
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(45, global::System.Web.UI.WebControls.UnitType.Pixel);
         this.__BuildControl__control216(__ctrl.Items);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 44672;
         __ctrl201[3] = 3024;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -836,15 +802,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl = new global::System.Web.UI.LiteralControl(@"
                                             &nbsp;Hour&nbsp;&nbsp;
                                             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 47696;
         __ctrl201[3] = 114;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -987,15 +951,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __parser.AddParsedSubObject(__ctrl7);
         __ctrl8 = this.__BuildControl__control273();
         __parser.AddParsedSubObject(__ctrl8);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 27500;
         __ctrl201[3] = 28785;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -1006,15 +968,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
 </body>
 </html>
 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 56285;
         __ctrl201[3] = 20;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     

@@ -45,15 +45,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.DropDownCssClass = "multipleRowsColumns";
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(45, global::System.Web.UI.WebControls.UnitType.Pixel);
         this.__BuildControl__control242(__ctrl.Items);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 47748;
         __ctrl201[3] = 1555;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -76,15 +74,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                      Please customize the email to be send to the users below.                                                                                  
                                     <br /><br />
                                     <strong>Email Subject:</strong> ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl202;
-        __ctrl202 = this;
         object[] __ctrl203 = new object[5];
         __ctrl203[0] = __ctrl;
         __ctrl203[1] = null;
         __ctrl203[2] = 49303;
         __ctrl203[3] = 908;
         __ctrl203[4] = true;
-        __ctrl202.__PageInspector_SetTraceData(__ctrl203);
+        this.__PageInspector_SetTraceData(__ctrl203);
         return __ctrl;
     }
     
@@ -97,15 +93,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ID = "ExpiringPasswordEmailSubject";
         __ctrl.MaxLength = 100;
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(420, global::System.Web.UI.WebControls.UnitType.Pixel);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 50211;
         __ctrl201[3] = 106;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -115,15 +109,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl = new global::System.Web.UI.LiteralControl(@"
                                     <br /><br />
                                     ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 50317;
         __ctrl201[3] = 88;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -174,15 +166,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "padding: 0px; margin: 0px;");
         this.__BuildControl__control257(__ctrl.Tools);
         this.__BuildControl__control259(__ctrl.CssFiles);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 50405;
         __ctrl201[3] = 927;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -196,15 +186,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                        </fieldset>                     
                     </div>
                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 51332;
         __ctrl201[3] = 403;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -249,15 +237,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __parser.AddParsedSubObject(__ctrl10);
         __ctrl11 = this.__BuildControl__control261();
         __parser.AddParsedSubObject(__ctrl11);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 42687;
         __ctrl201[3] = 9070;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -269,15 +255,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
 
                 <!-- Beginning of Syslog Server Tab -->
                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 51757;
         __ctrl201[3] = 141;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -302,15 +286,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                     </td>
                                     <td style=""height: 25px; vertical-align: top;"">
                                         ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 51955;
         __ctrl201[3] = 1204;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -323,15 +305,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ID = "SyslogServer";
         __ctrl.MaxLength = 100;
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(170, global::System.Web.UI.WebControls.UnitType.Pixel);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 53159;
         __ctrl201[3] = 90;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -349,15 +329,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                     </td>
                                     <td style=""height: 25px; vertical-align: top;"">
                                         ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 53249;
         __ctrl201[3] = 590;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -371,15 +349,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.MaxLength = 100;
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(170, global::System.Web.UI.WebControls.UnitType.Pixel);
         __ctrl.Text = "514";
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 53839;
         __ctrl201[3] = 97;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -397,15 +373,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                             </td>
                             <td style=""height: 25px; vertical-align: top;"">
                                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 53936;
         __ctrl201[3] = 536;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -418,15 +392,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ID = "SyslogDateFormat";
         __ctrl.MaxLength = 50;
         __ctrl.Width = new global::System.Web.UI.WebControls.Unit(170, global::System.Web.UI.WebControls.UnitType.Pixel);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54472;
         __ctrl201[3] = 93;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -434,15 +406,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
     private global::System.Web.UI.LiteralControl __BuildControl__control266() {
         global::System.Web.UI.LiteralControl __ctrl;
         __ctrl = new global::System.Web.UI.LiteralControl("&nbsp; \r\n                                ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54565;
         __ctrl201[3] = 41;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -458,15 +428,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.ToolTip = "Click to refresh date format example";
         __ctrl.CausesValidation = false;
         ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "margin-bottom: -2px");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54606;
         __ctrl201[3] = 216;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -476,15 +444,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl = new global::System.Web.UI.LiteralControl(@"&nbsp;
                                 <br />
                                 <strong>");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54822;
         __ctrl201[3] = 88;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -495,15 +461,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         this.SysLogDateExample = __ctrl;
         __ctrl.ApplyStyleSheetSkin(this);
         __ctrl.ID = "SysLogDateExample";
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54910;
         __ctrl201[3] = 61;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -521,15 +485,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                                     </td>
                                     <td style=""height: 25px; vertical-align: top;"">
                                         ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 54971;
         __ctrl201[3] = 578;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -569,15 +531,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
         ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "margin-left: -8px;");
         this.__BuildControl__control269(__ctrl.Items);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 55549;
         __ctrl201[3] = 354;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -593,15 +553,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
                         <br />
                         </div>
                 ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 55903;
         __ctrl201[3] = 288;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -652,15 +610,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __parser.AddParsedSubObject(__ctrl4);
         __ctrl5 = this.__BuildControl__control272();
         __parser.AddParsedSubObject(__ctrl5);
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 51898;
         __ctrl201[3] = 4315;
         __ctrl201[4] = false;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
     
@@ -670,15 +626,13 @@ public partial class admin_passwordresetportal_systemsettings_default_aspx : glo
         __ctrl = new global::System.Web.UI.LiteralControl(@"
                 <!-- End of Syslog Server Tab -->
             ");
-        global::ASP.admin_passwordresetportal_systemsettings_default_aspx __ctrl200;
-        __ctrl200 = this;
         object[] __ctrl201 = new object[5];
         __ctrl201[0] = __ctrl;
         __ctrl201[1] = null;
         __ctrl201[2] = 56213;
         __ctrl201[3] = 65;
         __ctrl201[4] = true;
-        __ctrl200.__PageInspector_SetTraceData(__ctrl201);
+        this.__PageInspector_SetTraceData(__ctrl201);
         return __ctrl;
     }
 }
